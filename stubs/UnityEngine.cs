@@ -1,0 +1,29 @@
+// Stand-in for the Unity engine, which these machines lack: only what the game's scripts use.
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour { }
+
+    public class SerializeField : Attribute { }
+
+    /// <summary>
+    /// Keeps each key in a file of its own in the working folder, so values last from one start to
+    /// the next; a key never saved reads 0.
+    /// </summary>
+    public static class PlayerPrefs
+    {
+        public static int GetInt(string key) => File.Exists(key + ".pref") ? int.Parse(File.ReadAllText(key + ".pref")) : 0;
+
+        public static void SetInt(string key, int value) => File.WriteAllText(key + ".pref", value.ToString());
+    }
+}
+
+namespace UnityEngine.UI
+{
+    public class Text
+    {
+        public string text;
+    }
+}
