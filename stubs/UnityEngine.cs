@@ -14,9 +14,11 @@ namespace UnityEngine
     /// </summary>
     public static class PlayerPrefs
     {
-        public static int GetInt(string key) => File.Exists(key + ".pref") ? int.Parse(File.ReadAllText(key + ".pref")) : 0;
+        public static int GetInt(string key) => File.Exists(PathOf(key)) ? int.Parse(File.ReadAllText(PathOf(key))) : 0;
 
-        public static void SetInt(string key, int value) => File.WriteAllText(key + ".pref", value.ToString());
+        public static void SetInt(string key, int value) => File.WriteAllText(PathOf(key), value.ToString());
+
+        private static string PathOf(string key) => key + ".pref";
     }
 }
 
