@@ -17,13 +17,14 @@ public class GameTests
     }
 
     [Fact]
-    public void PointsAddToTheStoredKillCountAndRestartClearsThem()
+    public void PointsAddToTheStoredKillCountAndRestartClearsOnlyThePoints()
     {
         var before = PlayerPrefs.GetInt("TotalKilledbullNumber");
         Assert.EndsWith("Points: 2\n", Run("GetPoint", "GetPoint"));
         var next = Run("Restart");
         Assert.Contains($"score {before + 2} posted", next);
         Assert.EndsWith("Points: 0\n", next);
+        Assert.Contains($"score {before + 2} posted", Run());
     }
 
     [Fact]
