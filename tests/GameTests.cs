@@ -31,8 +31,8 @@ public class GameTests
     public void AchievementAndLeaderboardButtonsReachPlayGames()
     {
         var output = Run("Increment", "Unlock", "ShowAchievements", "ShowLeaderboards");
-        Assert.Contains("LEADERBOARD_MAXIMUM_KILL_ID incremented by 5 steps", output);
-        Assert.Contains("LEADERBOARD_MAXIMUM_KILL_ID unlocked", output);
+        Assert.Contains("ACHIEVEMENT_10_BULL_KILLED_ID incremented by 5 steps", output);
+        Assert.Contains("ACHIEVEMENT_LEVEL_2_UNLOCK_ID unlocked", output);
         Assert.Contains("achievements shown\nPlay Games: leaderboards shown", output);
     }
 
